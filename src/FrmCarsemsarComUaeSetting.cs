@@ -102,14 +102,14 @@ namespace Obsalin
 
                 n = 2;
 
-                if (this.IntervalListMin.Text == "0") this.IntervalListMin.Text = "1000";
-                if (this.IntervalListMax.Text == "0") this.IntervalListMax.Text = "2000";
+                if (this.IntervalListMin.Text == "0") this.IntervalListMin.Text = "1";
+                if (this.IntervalListMax.Text == "0") this.IntervalListMax.Text = "5";
 
-                if (this.IntervalNextPageMin.Text == "0") this.IntervalNextPageMin.Text = "1500";
-                if (this.IntervalNextPageMax.Text == "0") this.IntervalNextPageMax.Text = "3000";
+                if (this.IntervalNextPageMin.Text == "0") this.IntervalNextPageMin.Text = "1";
+                if (this.IntervalNextPageMax.Text == "0") this.IntervalNextPageMax.Text = "5";
 
-                if (this.IntervalDetailMin.Text == "0") this.IntervalDetailMin.Text = "1500";
-                if (this.IntervalDetailMax.Text == "0") this.IntervalDetailMax.Text = "3000";
+                if (this.IntervalDetailMin.Text == "0") this.IntervalDetailMin.Text = "1";
+                if (this.IntervalDetailMax.Text == "0") this.IntervalDetailMax.Text = "5";
 
                 if (StringHelper.Right(this.FilterUrls.Text, 1) == "\n") this.FilterUrls.Text = StringHelper.Left(this.FilterUrls.Text, this.FilterUrls.Text.Length - 1);
 
@@ -175,7 +175,7 @@ namespace Obsalin
             LblOptions.Text = ct.Options;
             IsSaveOnlyHasPhone.Text = ct.IsSaveOnlyHasPhone;
             LblInterval.Text = ct.Interval;
-            LblIntervalList.Text = ct.GetDetail;
+            LblIntervalList.Text = ct.GetList;
             LblIntervalNextPage.Text = ct.NextPage;
             LblIntervalDetail.Text = ct.GetDetail;
             LblSecond1.Text = ct.Seconds;

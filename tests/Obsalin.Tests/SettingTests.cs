@@ -64,7 +64,7 @@ namespace Obsalin.Tests
 
             var cfg = session.Cfg;
             Assert.Equal("alice", cfg.Username);
-            Assert.Equal(new[] { 1000, 2000, 1500, 3000, 1500, 3000 }, new[] { cfg.IntervalListMin, cfg.IntervalListMax, cfg.IntervalNextPageMin, cfg.IntervalNextPageMax, cfg.IntervalDetailMin, cfg.IntervalDetailMax });
+            Assert.Equal(new[] { 1, 5, 1, 5, 1, 5 }, new[] { cfg.IntervalListMin, cfg.IntervalListMax, cfg.IntervalNextPageMin, cfg.IntervalNextPageMax, cfg.IntervalDetailMin, cfg.IntervalDetailMax });
             Assert.Equal("a.com\nb.com", cfg.FilterUrls);
             Assert.NotEqual("s3cret", cfg.Password);
             Convert.FromBase64String(cfg.Password);
